@@ -1,0 +1,10 @@
+namespace Telerik.Testimonials.Data
+{
+    /// <summary>
+    /// Represents the Testimonial data actions
+    /// </summary>
+    public interface ITestimonialProvider
+    {
+        bool ModerateNewTestimonials { get; set; }
+    }
+}
