@@ -5,6 +5,9 @@ namespace Telerik.Testimonials.Data
     /// </summary>
     public interface ITestimonialProvider
     {
+        /// <summary>
+        /// Gets or sets whether new testimonials wait for approval
+        /// </summary>
         bool ModerateNewTestimonials { get; set; }
     }
 }
